@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class MyPulse : MonoBehaviour {
+	
+	void Start () {
+		
+	}
+	
+	void Update () {
+		
+		Color col = renderer.material.color;
+		
+		col.a = 0.5f * (1 - (1-offset)
+		                * Mathf.Cos(Time.time * 3.1415927f * 2f/pulseperiod));
+		renderer.material.color = col;
+		
+	}
+	
+	public float pulseperiod = 1;
+	float offset = 0.2f;
+}
