@@ -11,7 +11,7 @@ public class MyPulse : MonoBehaviour {
 		Color col = renderer.material.color;
 		
 		col.a = 0.5f * (1 - (1-offset)
-		                * Mathf.Cos(Time.time * 3.1415927f * 2f/pulseperiod));
+		                * Mathf.Cos(Time.time * Mathf.PI * 2f/pulseperiod));
 		renderer.material.color = col;
 		
 	}
